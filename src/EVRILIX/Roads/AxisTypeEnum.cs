@@ -1,0 +1,12 @@
+using System;
+
+namespace EVRILIX.Roads
+{
+    [Serializable]
+    public enum AxisTypeEnum
+    {
+        X,
+        Y,
+        Z
+    }
+}

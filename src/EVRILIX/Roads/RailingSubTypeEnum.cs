@@ -1,0 +1,12 @@
+using System;
+
+namespace EVRILIX.Roads
+{
+    [Serializable]
+    public enum RailingSubTypeEnum
+    {
+        Both,
+        Left,
+        Right
+    }
+}

@@ -1,0 +1,9 @@
+namespace EVRILIX.Roads
+{
+    public enum SignPlacementSubTypeEnum
+    {
+        Center,
+        Left,
+        Right
+    }
+}

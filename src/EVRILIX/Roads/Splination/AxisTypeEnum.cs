@@ -1,0 +1,11 @@
+using System;
+
+namespace EVRILIX.Roads.Splination
+{
+    [Serializable]
+    public enum AxisTypeEnum
+    {
+        X,
+        Z
+    }
+}

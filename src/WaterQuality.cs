@@ -1,0 +1,9 @@
+using UnityEngine;
+
+
+public enum WaterQuality
+{
+    Low = 0,
+    Medium = 1,
+    High = 2
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public interface itrigger
+{
+    void ontrigger(Collision col);
+}

@@ -1,0 +1,44 @@
+using UnityEngine;
+
+public class usercheckpoint : MonoBehaviour
+{
+    int sirasi;
+    Transform pathlar;
+    Transform checkpoint;
+    bool reverse=false;
+	
+	void Start ()
+    {
+        pathlar = GameObject.Find("Race").transform;
+        checkpoint = GameObject.Find("checkpoint").transform;
+        checkpoint.position = pathlar.GetChild(sirasi).position;
+	}
+
+	
+	void Update ()
+    {
+        if(sirasi>=pathlar.childCount-1)
+        {
+            sirasi = 0;
+        }
+        
+        Vector3 arabapos = pathlar.GetChild(sirasi).transform.position;
+        arabapos.y = transform.position.y;
+        float messide = 0;
+        if ((messide = Vector3.Distance(arabapos, transform.position)) < 9)
+        {
+            if (reverse)
+            {
+                sirasi--;
+            }
+            else
+            {
+                sirasi++;
+            }
+
+            checkpoint.position = pathlar.GetChild(sirasi).position;
+        }
+
+
+	}
+}
