@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class activable : MonoBehaviour
+{
+    public byte type;
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class dontdeleteonload : MonoBehaviour
+{
+    void Start ()
+    {
+        DontDestroyOnLoad(gameObject);
+    }
+}
