@@ -1,5 +1,6 @@
 // Stand-in for Unity 4.6's math types: Vector3, Vector2, Quaternion, Rect, Color, Mathf.
 using System;
+using N = System.Numerics;
 
 namespace UnityEngine
 {
@@ -14,7 +15,6 @@ namespace UnityEngine
         public static Vector3 operator -(Vector3 a, Vector3 b) { return a + b * -1; }
         public static Vector3 operator *(Vector3 a, float f) { return new Vector3(a.x * f, a.y * f, a.z * f); }
         public static float Dot(Vector3 a, Vector3 b) { return a.x * b.x + a.y * b.y + a.z * b.z; }
-        public static Vector3 Cross(Vector3 a, Vector3 b) { return new Vector3(a.y * b.z - a.z * b.y, a.z * b.x - a.x * b.z, a.x * b.y - a.y * b.x); }
         public static float Distance(Vector3 a, Vector3 b) { return (a - b).magnitude; }
         public static float Angle(Vector3 a, Vector3 b) { return (float)Math.Acos(Math.Clamp(Dot(a, b) / (a.magnitude * b.magnitude), -1, 1)) * Mathf.Rad2Deg; }
         public static Vector3 Lerp(Vector3 a, Vector3 b, float t) { return a + (b - a) * Mathf.Clamp01(t); }
@@ -30,27 +30,35 @@ namespace UnityEngine
 
     public struct Quaternion
     {
-        public float x, y, z, w;
-        public Quaternion(float x, float y, float z, float w) { this.x = x; this.y = y; this.z = z; this.w = w; }
-        public static Quaternion identity { get { return new Quaternion(0, 0, 0, 1); } }
+        N.Quaternion q;
+        Quaternion(N.Quaternion q) { this.q = q; }
+        public static Quaternion identity { get { return new Quaternion(N.Quaternion.Identity); } }
+        public static Quaternion Inverse(Quaternion a) { return new Quaternion(N.Quaternion.Inverse(a.q)); }
+        public static Quaternion Lerp(Quaternion a, Quaternion b, float t) { return new Quaternion(N.Quaternion.Lerp(a.q, b.q, Mathf.Clamp01(t))); }
+        public static Quaternion operator *(Quaternion a, Quaternion b) { return new Quaternion(a.q * b.q); }
+
+        public static Vector3 operator *(Quaternion a, Vector3 v)
+        {
+            N.Vector3 r = N.Vector3.Transform(new N.Vector3(v.x, v.y, v.z), a.q);
+            return new Vector3(r.X, r.Y, r.Z);
+        }
 
         // Unity's order: about z, then x, then y.
         public static Quaternion Euler(float x, float y, float z)
         {
-            return Axis(new Vector3(0, 1, 0), y) * Axis(new Vector3(1, 0, 0), x) * Axis(new Vector3(0, 0, 1), z);
+            return new Quaternion(N.Quaternion.CreateFromYawPitchRoll(y / Mathf.Rad2Deg, x / Mathf.Rad2Deg, z / Mathf.Rad2Deg));
         }
 
-        static Quaternion Axis(Vector3 a, float degrees)
+        public static Quaternion LookRotation(Vector3 f)
         {
-            double h = degrees / Mathf.Rad2Deg / 2;
-            Vector3 v = a * (float)Math.Sin(h);
-            return new Quaternion(v.x, v.y, v.z, (float)Math.Cos(h));
+            return Euler(-(float)Math.Asin(f.y / f.magnitude) * Mathf.Rad2Deg, Mathf.Atan2(f.x, f.z) * Mathf.Rad2Deg, 0);
         }
 
         public Vector3 eulerAngles
         {
             get
             {
+                float x = q.X, y = q.Y, z = q.Z, w = q.W;
                 return new Vector3(Deg(Math.Asin(Math.Clamp(2 * (w * x - y * z), -1, 1))),
                     Deg(Math.Atan2(2 * (x * z + w * y), 1 - 2 * (x * x + y * y))),
                     Deg(Math.Atan2(2 * (x * y + w * z), 1 - 2 * (x * x + z * z))));
@@ -58,35 +66,6 @@ namespace UnityEngine
         }
 
         static float Deg(double radians) { return (float)((radians * Mathf.Rad2Deg % 360 + 360) % 360); }
-
-        public static Quaternion LookRotation(Vector3 f)
-        {
-            return Euler(-(float)Math.Asin(f.y / f.magnitude) * Mathf.Rad2Deg, Mathf.Atan2(f.x, f.z) * Mathf.Rad2Deg, 0);
-        }
-
-        public static Quaternion Inverse(Quaternion q) { return new Quaternion(-q.x, -q.y, -q.z, q.w); }
-
-        public static Quaternion Lerp(Quaternion a, Quaternion b, float t)
-        {
-            t = Mathf.Clamp01(t);
-            float s = a.x * b.x + a.y * b.y + a.z * b.z + a.w * b.w < 0 ? -t : t;
-            var q = new Quaternion(a.x * (1 - t) + b.x * s, a.y * (1 - t) + b.y * s, a.z * (1 - t) + b.z * s, a.w * (1 - t) + b.w * s);
-            float n = (float)Math.Sqrt(q.x * q.x + q.y * q.y + q.z * q.z + q.w * q.w);
-            return new Quaternion(q.x / n, q.y / n, q.z / n, q.w / n);
-        }
-
-        public static Quaternion operator *(Quaternion a, Quaternion b)
-        {
-            return new Quaternion(a.w * b.x + a.x * b.w + a.y * b.z - a.z * b.y, a.w * b.y - a.x * b.z + a.y * b.w + a.z * b.x,
-                a.w * b.z + a.x * b.y - a.y * b.x + a.z * b.w, a.w * b.w - a.x * b.x - a.y * b.y - a.z * b.z);
-        }
-
-        public static Vector3 operator *(Quaternion q, Vector3 v)
-        {
-            var u = new Vector3(q.x, q.y, q.z);
-            Vector3 t = Vector3.Cross(u, v) * 2;
-            return v + t * q.w + Vector3.Cross(u, t);
-        }
     }
 
     public struct Rect
