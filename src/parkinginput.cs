@@ -72,7 +72,7 @@ public class parkinginput : MonoBehaviour
     {
         GameObject gs = bolumayarlari();
         newscenesettings settings = gs.GetComponent<newscenesettings>();
-        settings.settings.Add("accel",val.Split('-')[0]);
+        settings.set("accel",val.Split('-')[0]);
         byte ressa = byte.Parse(val.Split('-')[1]);
         getactivable(ressa).SetActive(false);
         getactivable((byte)(ressa+1)).SetActive(true);

@@ -18,6 +18,7 @@ public class playswitch : MonoBehaviour
     }
     public void loadlevel(string s)
     {
+        Application.LoadLevel(s);
     }
 
     public void ratever()

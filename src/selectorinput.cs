@@ -4,12 +4,13 @@ using UnityEngine.UI;
 public class selectorinput : MonoBehaviour
 {
 	public void loadlevel(){
-		Button btn=null;
+		Button btn=GetComponent<Button>();
 		btn.onClick.AddListener(() => {
 			acc(string.Empty,1);
 		});
 	}
 	void acc(string s,int ff)
 	{
+		Application.LoadLevel(ff);
 	}
 }
