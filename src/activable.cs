@@ -2,5 +2,5 @@ using UnityEngine;
 
 public class activable : MonoBehaviour
 {
-    public byte type;
+	public byte type;
 }

@@ -2,8 +2,8 @@ using UnityEngine;
 
 public class dontdeleteonload : MonoBehaviour
 {
-    void Start ()
-    {
-        DontDestroyOnLoad(gameObject);
-    }
+	void Start ()
+	{
+		DontDestroyOnLoad(gameObject);
+	}
 }

@@ -3,15 +3,15 @@ using UnityEngine;
 
 namespace UnityAndroid
 {
-    public class MobilecoreUserProperties { }
+	public class MobilecoreUserProperties { }
 
-    public class MobilecoreAndroid
-    {
-        public MobilecoreAndroid(string app_key, string[] adapters, MobilecoreUserProperties user_properties, int callback, GameObject gameobject)
-        {
-            Debug.Log("Mobilecore started with " + string.Join(", ", adapters));
-        }
+	public class MobilecoreAndroid
+	{
+		public MobilecoreAndroid(string app_key, string[] adapters, MobilecoreUserProperties user_properties, int callback, GameObject gameobject)
+		{
+			Debug.Log("Mobilecore started");
+		}
 
-        public void ShowInterstitial() { Debug.Log("Mobilecore: interstitial shown (no ad network here)"); }
-    }
+		public void ShowInterstitial() { Debug.Log("Mobilecore: interstitial shown (no ad network here)"); }
+	}
 }
