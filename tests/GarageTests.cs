@@ -98,16 +98,20 @@ public class GarageTests : Scene
 	[Fact]
 	public void SelectorinputAndPlayswitchLoadLevels()
 	{
-		arabakontrol car = Level();
-		New<Button>().gameObject.AddComponent<selectorinput>().loadlevel();
-		Object.FindObjectOfType<Button>().onClick.Invoke();
+		Scenes();
+		Application.LoadLevel(0);
+		Frames(2);
+		Button button = New<Button>();
+		button.gameObject.AddComponent<selectorinput>().loadlevel();
+		button.onClick.Invoke();
 		Frames(1);
 		Assert.Equal(1, Application.loadedLevel);
-		Assert.True(car);
-		Assert.Null(Object.FindObjectOfType<Button>());
+		Assert.False(button);
+		Assert.Equal("jeep(Clone)", PlayerName());
 		New<playswitch>().loadlevel("garage");
 		Frames(1);
 		Assert.Equal(0, Application.loadedLevel);
+		Assert.Single(GameObject.FindGameObjectsWithTag("Player"));
 	}
 
 	[Fact]

@@ -21,11 +21,11 @@ public class LevelTests : Scene
 	public void SureCountsDownAndFailsOnlyAtZero()
 	{
 		Level();
-		Object.FindObjectOfType<sure>().suresi = 2;
+		Object.FindObjectOfType<sure>().suresi = 1.5f;
 		Frames(1, 0.5f);
 		Assert.Equal("Kalan Zaman : 1", GameObject.Find("timer").GetComponent<Text>().text);
 		Assert.Null(GameObject.Find("panel12"));
-		Frames(3, 0.5f);
+		Frames(2, 0.5f);
 		Assert.True(GameObject.Find("panel12"));
 	}
 
@@ -144,6 +144,7 @@ public class LevelTests : Scene
 		for (int i = 0; i < 3; i++) New<Rigidbody>("p", race).transform.position = new Vector3(0, 0, 20 * i);
 		Transform marker = new GameObject("checkpoint").transform;
 		usercheckpoint car = New<usercheckpoint>();
+		car.transform.position = new Vector3(8, 5, 0);
 		Frames(2);
 		Assert.Equal(20, marker.position.z);
 		car.transform.position = new Vector3(0, 0, 20);

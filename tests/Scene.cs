@@ -35,11 +35,16 @@ public class Scene
 		for (int i = 0; i < n; i++) Host.Frame(deltaTime);
 	}
 
-	// The example's level, with a Player car brought from the garage.
-	protected static arabakontrol Level()
+	protected static void Scenes()
 	{
 		Host.scenes.Add(("garage", Example.Garage));
 		Host.scenes.Add(("level1", Example.Level));
+	}
+
+	// The example's level, with a Player car brought from the garage.
+	protected static arabakontrol Level()
+	{
+		Scenes();
 		arabakontrol car = Player();
 		GameObject.DontDestroyOnLoad(car.gameObject);
 		Application.LoadLevel(1);

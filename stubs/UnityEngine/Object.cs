@@ -129,6 +129,7 @@ namespace UnityEngine
 		internal void Kill()
 		{
 			dead = true;
+			comps.ForEach(c => c.dead = true);
 			Host.objects.Remove(this);
 			foreach (Transform t in transform) t.gameObject.Kill();
 			transform.parent = null;
