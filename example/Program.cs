@@ -46,8 +46,9 @@ public static class Example
 		Transform prefabs = New("prefabs", null, false).transform, ui = New("ui").transform;
 		var garage = ui.gameObject.AddComponent<parkinginput>();
 		garage.secilcekarabalar = new[] { Car("jeep", prefabs), Car("truck", prefabs) };
-		garage.locked = New("locked", Panel(1, ui, true).transform, false).AddComponent<Text>();
-		garage.play = New("play", garage.locked.transform.parent).AddComponent<Button>();
+		Transform cars = Panel(1, ui, true).transform;
+		garage.locked = New("locked", cars, false).AddComponent<Text>();
+		garage.play = New("play", cars).AddComponent<Button>();
 		Panel(2, ui, false);
 		Panel(3, ui, false).AddComponent<playswitch>();
 	}
@@ -59,8 +60,9 @@ public static class Example
 		GameObject timer = New("timer", hud);
 		timer.AddComponent<Text>();
 		timer.AddComponent<sure>().suresi = 90;
-		New("wheel", hud).AddComponent<RectTransform>().position = new Vector3(100, 100, 0);
-		GameObject.Find("wheel").AddComponent<yeniwheel>();
+		GameObject wheel = New("wheel", hud);
+		wheel.AddComponent<RectTransform>().position = new Vector3(100, 100, 0);
+		wheel.AddComponent<yeniwheel>();
 		New("nitrobutton", hud).AddComponent<nitrobul>();
 		Panel(12, hud, false);
 		Panel(13, hud, false);
@@ -103,7 +105,7 @@ public static class Example
 		var car = player.GetComponent<arabakontrol>();
 		wheel.OnBeginDrag(At(200, 100));
 		wheel.OnDrag(At(100, 200));
-		car.gas(1);
+		car.gas(1); // the gas pedal
 		Console.WriteLine("wheel turned to {0}, steering {1:0.00}", wheel.GetComponent<RectTransform>().eulerAngles.z, car.direksiyon);
 		Frames(50);
 		wheel.OnEndDrag(null);
