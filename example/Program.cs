@@ -79,7 +79,7 @@ public static class Example
 		Console.WriteLine("{0} level {1}, car {2} at {3}", step, Application.loadedLevel, car.name, car.transform.position);
 	}
 
-	static PointerEventData At(float x, float y) { return new PointerEventData { position = new Vector2(x, y) }; }
+	public static PointerEventData At(float x, float y) { return new PointerEventData { position = new Vector2(x, y) }; }
 
 	static void Main()
 	{

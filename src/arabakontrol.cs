@@ -31,9 +31,10 @@ public class arabakontrol : MonoBehaviour
 
 	public void applyvalues()
 	{
+		bool sessiz = PlayerPrefs.GetInt("sound", 1) == 0;
 		foreach (AudioSource a in GetComponentsInChildren<AudioSource>(true))
 		{
-			a.mute = PlayerPrefs.GetInt("sound", 1) == 0;
+			a.mute = sessiz;
 		}
 	}
 }

@@ -1,12 +1,9 @@
 using UnityEngine;
-using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using Xunit;
 
 public class LevelTests : Scene
 {
-	static PointerEventData At(float x, float y) { return new PointerEventData { position = new Vector2(x, y) }; }
-
 	[Fact]
 	public void FinishShowsCompleteHidesTimerAndUnlocksNextLevel()
 	{
@@ -125,11 +122,11 @@ public class LevelTests : Scene
 		arabakontrol car = Level();
 		yeniwheel wheel = Object.FindObjectOfType<yeniwheel>();
 		wheel.maxRot = 150;
-		wheel.OnBeginDrag(At(110, 100));
-		wheel.OnDrag(At(100, 110));
+		wheel.OnBeginDrag(Example.At(110, 100));
+		wheel.OnDrag(Example.At(100, 110));
 		Assert.Equal(-0.6f, car.direksiyon, 3);
-		wheel.OnDrag(At(90, 100.01f));
-		wheel.OnDrag(At(90, 99.99f));
+		wheel.OnDrag(Example.At(90, 100.01f));
+		wheel.OnDrag(Example.At(90, 99.99f));
 		Assert.Equal(-1, car.direksiyon);
 		Assert.Equal(150, wheel.GetComponent<RectTransform>().eulerAngles.z, 1);
 		wheel.OnEndDrag(null);
