@@ -17,7 +17,7 @@ public class usercheckpoint : MonoBehaviour
 	
 	void Update ()
     {
-        if(sirasi>=pathlar.childCount-1)
+        if(sirasi>=pathlar.childCount)
         {
             sirasi = 0;
         }
@@ -36,7 +36,7 @@ public class usercheckpoint : MonoBehaviour
                 sirasi++;
             }
 
-            checkpoint.position = pathlar.GetChild(sirasi).position;
+            checkpoint.position = pathlar.GetChild(sirasi % pathlar.childCount).position;
         }
 
 

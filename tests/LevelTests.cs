@@ -135,7 +135,7 @@ public class LevelTests : Scene
 	}
 
 	[Fact]
-	public void CheckpointMovesOnAndWrapsRound()
+	public void CheckpointMovesOnAndWrapsAfterTheLastPoint()
 	{
 		Transform race = new GameObject("Race").transform;
 		for (int i = 0; i < 3; i++) New<Rigidbody>("p", race).transform.position = new Vector3(0, 0, 20 * i);
@@ -149,6 +149,12 @@ public class LevelTests : Scene
 		Assert.Equal(40, marker.position.z);
 		car.transform.position = new Vector3(0, 0, 0);
 		Frames(1);
+		Assert.Equal(40, marker.position.z);
+		car.transform.position = new Vector3(0, 0, 40);
+		Frames(1);
+		Assert.Equal(0, marker.position.z);
+		car.transform.position = new Vector3(0, 0, 0);
+		Frames(2);
 		Assert.Equal(20, marker.position.z);
 	}
 }
