@@ -36,7 +36,6 @@ public class testai : MonoBehaviour
         {
             durum = arabadurum.gerivites;
         }
-        bool açıvar = false;
         switch (durum)
         {
 

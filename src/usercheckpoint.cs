@@ -22,10 +22,9 @@ public class usercheckpoint : MonoBehaviour
             sirasi = 0;
         }
         
-        Vector3 arabapos = pathlar.GetChild(sirasi).transform.position;
+        Vector3 arabapos = pathlar.GetChild(sirasi).position;
         arabapos.y = transform.position.y;
-        float messide = 0;
-        if ((messide = Vector3.Distance(arabapos, transform.position)) < 9)
+        if (Vector3.Distance(arabapos, transform.position) < 9)
         {
             if (reverse)
             {
