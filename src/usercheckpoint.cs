@@ -22,9 +22,9 @@ public class usercheckpoint : MonoBehaviour
             sirasi = 0;
         }
         
-        Vector3 arabapos = pathlar.GetChild(sirasi).position;
-        arabapos.y = transform.position.y;
-        if (Vector3.Distance(arabapos, transform.position) < 9)
+        Vector3 hedefpos = pathlar.GetChild(sirasi).position;
+        hedefpos.y = transform.position.y;
+        if (Vector3.Distance(hedefpos, transform.position) < 9)
         {
             if (reverse)
             {
