@@ -73,9 +73,9 @@ public class parkinginput : MonoBehaviour
         GameObject gs = bolumayarlari();
         newscenesettings settings = gs.GetComponent<newscenesettings>();
         settings.set("accel",val.Split('-')[0]);
-        byte ressa = byte.Parse(val.Split('-')[1]);
-        getactivable(ressa).SetActive(false);
-        getactivable((byte)(ressa+1)).SetActive(true);
+        byte panel = byte.Parse(val.Split('-')[1]);
+        getactivable(panel).SetActive(false);
+        getactivable((byte)(panel+1)).SetActive(true);
     }
     
 
@@ -84,13 +84,13 @@ public class parkinginput : MonoBehaviour
 	}
     public GameObject getactivable(byte type)
     {
-        activable[] tte = transform.root.GetComponentsInChildren<activable>(true);
-        for(int sss=0;sss<tte.Length;sss++)
+        activable[] activables = transform.root.GetComponentsInChildren<activable>(true);
+        for(int i=0;i<activables.Length;i++)
         {
 
-            if (tte[sss].type == type)
+            if (activables[i].type == type)
             {
-                return tte[sss].gameObject;
+                return activables[i].gameObject;
             }
         }
         return null;
