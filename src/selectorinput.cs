@@ -9,8 +9,8 @@ public class selectorinput : MonoBehaviour
 			acc(string.Empty,1);
 		});
 	}
-	void acc(string s,int ff)
+	void acc(string s,int level)
 	{
-		Application.LoadLevel(ff);
+		Application.LoadLevel(level);
 	}
 }
