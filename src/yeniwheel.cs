@@ -49,12 +49,12 @@ public class yeniwheel : MonoBehaviour,IBeginDragHandler, IDragHandler, IEndDrag
     {
         dokundumu = true;
        
-        float muanrot = Mathf.Atan2(eventData.position.y - normalekranpos.y, eventData.position.x - normalekranpos.x) * Mathf.Rad2Deg;
+        float suankirot = Mathf.Atan2(eventData.position.y - normalekranpos.y, eventData.position.x - normalekranpos.x) * Mathf.Rad2Deg;
         //eri -180 ile 180 olabilir
 
-        if (Mathf.Abs(muanrot - deltarot) < 150)
+        if (Mathf.Abs(suankirot - deltarot) < 150)
         {
-            wheelrot += (muanrot - deltarot);
+            wheelrot += (suankirot - deltarot);
         }
 
         if (wheelrot > maxRot)
