@@ -50,7 +50,7 @@ public class yeniwheel : MonoBehaviour,IBeginDragHandler, IDragHandler, IEndDrag
         dokundumu = true;
        
         float suankirot = Mathf.Atan2(eventData.position.y - normalekranpos.y, eventData.position.x - normalekranpos.x) * Mathf.Rad2Deg;
-        //eri -180 ile 180 olabilir
+        //değeri -180 ile 180 olabilir
 
         if (Mathf.Abs(suankirot - deltarot) < 150)
         {
